@@ -126,6 +126,7 @@ namespace EspionRS232
 			this.txtMaxTimeRefresh.Size = new System.Drawing.Size(83, 20);
 			this.txtMaxTimeRefresh.TabIndex = 7;
 			this.txtMaxTimeRefresh.Text = "2";
+			this.txtMaxTimeRefresh.TextChanged += new System.EventHandler(this.txtMaxTimeRefresh_TextChanged);
 			// 
 			// labMaxTimeRefresh
 			// 

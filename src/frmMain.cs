@@ -165,8 +165,8 @@ namespace EspionRS232
 				lbxSpyInformations.Items.Add(txtSPort1Name.Text + " --> " + txtSPort2Name.Text + " : " + SPort1Informations);
 				SPort1Informations = "";
 			}
-			// Disabling and then enabling the timer restarts the 2000 ms countdown, so a line
-			// flushed now is not followed by a premature timer flush.
+			// Disabling and then enabling the timer restarts the countdown of the refresh time
+			// (txtMaxTimeRefresh), so a line flushed now is not followed by a premature timer flush.
 			timerSPort1.Enabled = false;
 			timerSPort1.Enabled = true;
 		}
@@ -309,6 +309,16 @@ namespace EspionRS232
 		private void txtSPort2Name_TextChanged(object sender, EventArgs e)
 		{
 			cbResendSP1.Text = "Renvoyer vers " + txtSPort2Name.Text;
+		}
+
+		private void txtMaxTimeRefresh_TextChanged(object sender, EventArgs e)
+		{
+			// Temps en secondes ; une case vide laisse les timers tels quels.
+			if (txtMaxTimeRefresh.Text != "")
+			{
+				timerSPort1.Interval = Convert.ToInt32(txtMaxTimeRefresh.Text) * 1000;
+				timerSPort2.Interval = timerSPort1.Interval;
+			}
 		}
 	}
 }

@@ -231,6 +231,16 @@ public class FrmMainTests : IDisposable
 	}
 
 	[Fact]
+	public void TheRefreshTimeInSecondsSetsBothTimersAndAnEmptyBoxLeavesThem()
+	{
+		TextBox refresh = Get<TextBox>("txtMaxTimeRefresh");
+		refresh.Text = "5";
+		refresh.Text = "";
+		Assert.Equal(5000, Get<System.Windows.Forms.Timer>("timerSPort1").Interval);
+		Assert.Equal(5000, Get<System.Windows.Forms.Timer>("timerSPort2").Interval);
+	}
+
+	[Fact]
 	public void ClearEmptiesTheList()
 	{
 		OpenPorts();
