@@ -18,6 +18,10 @@ namespace EspionRS232
 		public frmMain()
 		{
 			InitializeComponent();
+			// Latin-1 fait un caractère de chaque octet : les octets au-dessus de 127 sont montrés
+			// et renvoyés tels quels, et non remplacés par '?' comme en ASCII.
+			serialPort1.Encoding = System.Text.Encoding.GetEncoding(28591);
+			serialPort2.Encoding = serialPort1.Encoding;
 			//remplissage des ports disponibles
 			string[] portDispo = SerialPort.GetPortNames();
 			for (int lcv = 0; lcv < portDispo.Length; lcv++)
@@ -54,12 +58,10 @@ namespace EspionRS232
 			if (cbSPort1Name.Text != "")
 			{
 				serialPort1.PortName = cbSPort1Name.Text;
-				// Convert.ToInt32 runs outside the try, so a non-numeric baud rate is not caught
-				// by the handlers below.
-				serialPort1.BaudRate = Convert.ToInt32(txtSPort1Baudrate.Text);
 
 				try
 				{
+					serialPort1.BaudRate = Convert.ToInt32(txtSPort1Baudrate.Text);
 					serialPort1.Open();
 					// The buttons are toggled only after Open succeeds, so a failed open leaves
 					// Open enabled.
@@ -71,6 +73,10 @@ namespace EspionRS232
 					MessageBox.Show("Le port spécifié est déjà ouvert", "Erreur");
 				}
 				catch (ArgumentOutOfRangeException )
+				{
+					MessageBox.Show("Configuration du port non valide", "Erreur");
+				}
+				catch (FormatException)
 				{
 					MessageBox.Show("Configuration du port non valide", "Erreur");
 				}
@@ -94,10 +100,10 @@ namespace EspionRS232
 			if (cbSPort2Name.Text != "")
 			{
 				serialPort2.PortName = cbSPort2Name.Text;
-				serialPort2.BaudRate = Convert.ToInt32(txtSPort2Baudrate.Text);
 
 				try
 				{
+					serialPort2.BaudRate = Convert.ToInt32(txtSPort2Baudrate.Text);
 					serialPort2.Open();
 					btnSPort2Open.Enabled = false;
 					btnSPort2Close.Enabled = true;
@@ -107,6 +113,10 @@ namespace EspionRS232
 					MessageBox.Show("Le port spécifié est déjà ouvert", "Erreur");
 				}
 				catch (ArgumentOutOfRangeException)
+				{
+					MessageBox.Show("Configuration du port non valide", "Erreur");
+				}
+				catch (FormatException)
 				{
 					MessageBox.Show("Configuration du port non valide", "Erreur");
 				}
@@ -157,8 +167,8 @@ namespace EspionRS232
 		/*******************************/
 		private void AddPort1LineInSpyListBox()
 		{
-			// DataReceived runs on a thread-pool thread, not the UI thread. Without this line,
-			// adding to the list box from there throws.
+			// The DataReceived handlers hand their work to the UI thread, so the list box is only
+			// filled from there.
 			Control.CheckForIllegalCrossThreadCalls = false;
 			if (SPort1Informations != "")
 			{
@@ -179,10 +189,23 @@ namespace EspionRS232
 				lbxSpyInformations.Items.Add(txtSPort1Name.Text + " <-- " + txtSPort2Name.Text + " : " + SPort2Informations);
 				SPort2Informations = "";
 			}
+			timerSPort2.Enabled = false;
+			timerSPort2.Enabled = true;
 		}
 
 		private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
 		{
+			// DataReceived runs on a thread-pool thread: the work is handed to the UI thread, the
+			// only one that touches the pending lines and the list. The port may be closed by then.
+			if (InvokeRequired)
+			{
+				BeginInvoke(new SerialDataReceivedEventHandler(serialPort1_DataReceived), sender, e);
+				return;
+			}
+			if (!serialPort1.IsOpen)
+			{
+				return;
+			}
 			string ReceivedData="";
 			int i = 0;
 			// A change of sender first flushes the other port's pending line, so the list keeps
@@ -208,9 +231,9 @@ namespace EspionRS232
 						SPort1Informations = SPort1Informations + ConvertCharToHex(ReceivedData[i]);
 					}
 					// The limit counts displayed characters, not received ones: with a limit of
-					// 10, "AB\r\n" already gives 10 ("AB<13><10>"). An empty box means no limit,
-					// and non-numeric text throws here.
-					if (txtCharLineMaxNumber.Text != "" && SPort1Informations.Length >= Convert.ToInt32(txtCharLineMaxNumber.Text))
+					// 10, "AB\r\n" already gives 10 ("AB<13><10>"). An empty box, or text that is
+					// not a number, means no limit.
+					if (int.TryParse(txtCharLineMaxNumber.Text, out int maxChars) && SPort1Informations.Length >= maxChars)
 					{
 						AddPort1LineInSpyListBox();
 					}
@@ -221,7 +244,7 @@ namespace EspionRS232
 				for (i = 0; i < ReceivedData.Length; i++)
 				{
 					SPort1Informations = SPort1Informations + ConvertCharToHex(ReceivedData[i]);
-					if (txtCharLineMaxNumber.Text != "" && SPort1Informations.Length >= Convert.ToInt32(txtCharLineMaxNumber.Text))
+					if (int.TryParse(txtCharLineMaxNumber.Text, out int maxChars) && SPort1Informations.Length >= maxChars)
 					{
 						AddPort1LineInSpyListBox();
 					}
@@ -258,6 +281,17 @@ namespace EspionRS232
 
 		private void serialPort2_DataReceived(object sender, SerialDataReceivedEventArgs e)
 		{
+			// DataReceived runs on a thread-pool thread: the work is handed to the UI thread, the
+			// only one that touches the pending lines and the list. The port may be closed by then.
+			if (InvokeRequired)
+			{
+				BeginInvoke(new SerialDataReceivedEventHandler(serialPort2_DataReceived), sender, e);
+				return;
+			}
+			if (!serialPort2.IsOpen)
+			{
+				return;
+			}
 			string ReceivedData = "";
 			int i = 0;
 			if (SPort1Informations != "")
@@ -278,7 +312,7 @@ namespace EspionRS232
 					{
 						SPort2Informations = SPort2Informations + ConvertCharToHex(ReceivedData[i]);
 					}
-					if (txtCharLineMaxNumber.Text != "" && SPort2Informations.Length >= Convert.ToInt32(txtCharLineMaxNumber.Text))
+					if (int.TryParse(txtCharLineMaxNumber.Text, out int maxChars) && SPort2Informations.Length >= maxChars)
 					{
 						AddPort2LineInSpyListBox();
 					}
@@ -289,7 +323,7 @@ namespace EspionRS232
 				for (i = 0; i < ReceivedData.Length; i++)
 				{
 					SPort2Informations = SPort2Informations + ConvertCharToHex(ReceivedData[i]);
-					if (txtCharLineMaxNumber.Text != "" && SPort2Informations.Length >= Convert.ToInt32(txtCharLineMaxNumber.Text))
+					if (int.TryParse(txtCharLineMaxNumber.Text, out int maxChars) && SPort2Informations.Length >= maxChars)
 					{
 						AddPort2LineInSpyListBox();
 					}
@@ -313,10 +347,11 @@ namespace EspionRS232
 
 		private void txtMaxTimeRefresh_TextChanged(object sender, EventArgs e)
 		{
-			// Temps en secondes ; une case vide laisse les timers tels quels.
-			if (txtMaxTimeRefresh.Text != "")
+			// Temps en secondes ; une case vide, 0 ou un texte qui n'est pas un nombre laissent les
+			// timers tels quels.
+			if (int.TryParse(txtMaxTimeRefresh.Text, out int secondes) && secondes > 0)
 			{
-				timerSPort1.Interval = Convert.ToInt32(txtMaxTimeRefresh.Text) * 1000;
+				timerSPort1.Interval = secondes * 1000;
 				timerSPort2.Interval = timerSPort1.Interval;
 			}
 		}

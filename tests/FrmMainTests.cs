@@ -21,6 +21,8 @@ public class FrmMainTests : IDisposable
 	public FrmMainTests()
 	{
 		form.Show();
+		leftDevice.Encoding = System.Text.Encoding.GetEncoding(28591);
+		rightDevice.Encoding = leftDevice.Encoding;
 		leftDevice.Open();
 		rightDevice.Open();
 	}
@@ -124,6 +126,7 @@ public class FrmMainTests : IDisposable
 	public void APortThatCannotOpenShowsAnErrorAndLeavesOpenEnabled()
 	{
 		foreach (string side in new[] { "1", "2" })
+		foreach (string baudRate in new[] { "9600", "abc" })
 		{
 			string caption = null;
 			System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer();
@@ -138,6 +141,7 @@ public class FrmMainTests : IDisposable
 				}
 			};
 			closer.Start();
+			Get<TextBox>("txtSPort" + side + "Baudrate").Text = baudRate;
 			Get<ComboBox>("cbSPort" + side + "Name").Text = "/dev/ttyS99";
 			Click("btnSPort" + side + "Open");
 			closer.Dispose();
@@ -164,6 +168,15 @@ public class FrmMainTests : IDisposable
 		Send(rightDevice, "serialPort2", "y");
 		WaitFor(() => Lines().Length == 4, true);
 		Assert.Equal("Port Gauche <-- Port Droite : y", Lines().Last());
+
+		// Sous Windows, DataReceived arrive sur un thread du pool : seule l'interface touche la liste.
+		Send(rightDevice, "serialPort2", "w");
+		leftDevice.Write("z");
+		WaitFor(() => Get<SerialPort>("serialPort1").BytesToRead == 1);
+		System.Threading.Tasks.Task.Run(() => Launcher.RaiseDataReceived(form)).Wait();
+		Assert.Equal(4, Lines().Length);
+		WaitFor(() => Lines().Length == 5, true);
+		Assert.Equal("Port Gauche <-- Port Droite : w", Lines().Last());
 	}
 
 	[Fact]
@@ -171,9 +184,9 @@ public class FrmMainTests : IDisposable
 	{
 		Get<RadioButton>("rbViewHexa").Checked = true;
 		OpenPorts();
-		Send(leftDevice, "serialPort1", "A1 ");
+		Send(leftDevice, "serialPort1", "A1 \u00e9");
 		Send(rightDevice, "serialPort2", "~");
-		Assert.Equal(new[] { "Port Gauche --> Port Droite : <65><49><32>" }, Lines());
+		Assert.Equal(new[] { "Port Gauche --> Port Droite : <65><49><32><233>" }, Lines());
 	}
 
 	[Fact]
@@ -193,6 +206,10 @@ public class FrmMainTests : IDisposable
 			"Port Gauche <-- Port Droite : <65>",
 			"Port Gauche <-- Port Droite : <66>",
 		}, Lines());
+
+		Get<TextBox>("txtCharLineMaxNumber").Text = "x";
+		Send(leftDevice, "serialPort1", "ABCDEF");
+		Assert.Equal(4, Lines().Length);
 	}
 
 	[Fact]
@@ -205,8 +222,8 @@ public class FrmMainTests : IDisposable
 
 		Get<CheckBox>("cbResendSP1").Checked = true;
 		Get<CheckBox>("cbResendSP2").Checked = true;
-		Send(leftDevice, "serialPort1", "AB\r\n");
-		Assert.Equal("AB\r\n", Received(rightDevice, 4));
+		Send(leftDevice, "serialPort1", "AB\u00e9\r\n");
+		Assert.Equal("AB\u00e9\r\n", Received(rightDevice, 5));
 		Send(rightDevice, "serialPort2", "OK\r");
 		Assert.Equal("OK\r", Received(leftDevice, 3));
 
@@ -231,11 +248,13 @@ public class FrmMainTests : IDisposable
 	}
 
 	[Fact]
-	public void TheRefreshTimeInSecondsSetsBothTimersAndAnEmptyBoxLeavesThem()
+	public void TheRefreshTimeInSecondsSetsBothTimersAndAnythingElseLeavesThem()
 	{
 		TextBox refresh = Get<TextBox>("txtMaxTimeRefresh");
 		refresh.Text = "5";
 		refresh.Text = "";
+		refresh.Text = "0";
+		refresh.Text = "x";
 		Assert.Equal(5000, Get<System.Windows.Forms.Timer>("timerSPort1").Interval);
 		Assert.Equal(5000, Get<System.Windows.Forms.Timer>("timerSPort2").Interval);
 	}
