@@ -157,10 +157,10 @@ namespace EspionRS232
 		/*******************************/
 		/***OPERATION:Serial Port****/
 		/*******************************/
-		private string ConvertCharToHex(char hexaCode)
+		private string ConvertCharToDecimal(char character)
 		{
-			// Gives the decimal code in angle brackets, e.g. 'A' becomes "<65>", despite the name.
-			return "<" + Convert.ToInt32(hexaCode) + ">";
+			// Gives the decimal code in angle brackets, e.g. 'A' becomes "<65>".
+			return "<" + Convert.ToInt32(character) + ">";
 		}
 		/*******************************/
 		/***EVENEMENT:Serial Port Spy****/
@@ -228,7 +228,7 @@ namespace EspionRS232
 					}
 					else
 					{
-						SPort1Informations = SPort1Informations + ConvertCharToHex(ReceivedData[i]);
+						SPort1Informations = SPort1Informations + ConvertCharToDecimal(ReceivedData[i]);
 					}
 					// The limit counts displayed characters, not received ones: with a limit of
 					// 10, "AB\r\n" already gives 10 ("AB<13><10>"). An empty box, or text that is
@@ -243,7 +243,7 @@ namespace EspionRS232
 			{
 				for (i = 0; i < ReceivedData.Length; i++)
 				{
-					SPort1Informations = SPort1Informations + ConvertCharToHex(ReceivedData[i]);
+					SPort1Informations = SPort1Informations + ConvertCharToDecimal(ReceivedData[i]);
 					if (int.TryParse(txtCharLineMaxNumber.Text, out int maxChars) && SPort1Informations.Length >= maxChars)
 					{
 						AddPort1LineInSpyListBox();
@@ -310,7 +310,7 @@ namespace EspionRS232
 					}
 					else
 					{
-						SPort2Informations = SPort2Informations + ConvertCharToHex(ReceivedData[i]);
+						SPort2Informations = SPort2Informations + ConvertCharToDecimal(ReceivedData[i]);
 					}
 					if (int.TryParse(txtCharLineMaxNumber.Text, out int maxChars) && SPort2Informations.Length >= maxChars)
 					{
@@ -322,7 +322,7 @@ namespace EspionRS232
 			{
 				for (i = 0; i < ReceivedData.Length; i++)
 				{
-					SPort2Informations = SPort2Informations + ConvertCharToHex(ReceivedData[i]);
+					SPort2Informations = SPort2Informations + ConvertCharToDecimal(ReceivedData[i]);
 					if (int.TryParse(txtCharLineMaxNumber.Text, out int maxChars) && SPort2Informations.Length >= maxChars)
 					{
 						AddPort2LineInSpyListBox();
