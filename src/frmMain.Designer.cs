@@ -42,7 +42,7 @@ namespace EspionRS232
 			this.btnClose = new System.Windows.Forms.Button();
 			this.btnClear = new System.Windows.Forms.Button();
 			this.rbViewText = new System.Windows.Forms.RadioButton();
-			this.rbViewHexa = new System.Windows.Forms.RadioButton();
+			this.rbViewDecimal = new System.Windows.Forms.RadioButton();
 			this.panSPort2 = new System.Windows.Forms.Panel();
 			this.cbResendSP2 = new System.Windows.Forms.CheckBox();
 			this.cbSPort2Name = new System.Windows.Forms.ComboBox();
@@ -113,7 +113,7 @@ namespace EspionRS232
 			this.panSetting.Controls.Add(this.btnClose);
 			this.panSetting.Controls.Add(this.btnClear);
 			this.panSetting.Controls.Add(this.rbViewText);
-			this.panSetting.Controls.Add(this.rbViewHexa);
+			this.panSetting.Controls.Add(this.rbViewDecimal);
 			this.panSetting.Location = new System.Drawing.Point(187, 12);
 			this.panSetting.Name = "panSetting";
 			this.panSetting.Size = new System.Drawing.Size(323, 140);
@@ -185,15 +185,15 @@ namespace EspionRS232
 			this.rbViewText.Text = "Affichage Texte";
 			this.rbViewText.UseVisualStyleBackColor = true;
 			// 
-			// rbViewHexa
+			// rbViewDecimal
 			// 
-			this.rbViewHexa.AutoSize = true;
-			this.rbViewHexa.Location = new System.Drawing.Point(18, 6);
-			this.rbViewHexa.Name = "rbViewHexa";
-			this.rbViewHexa.Size = new System.Drawing.Size(111, 17);
-			this.rbViewHexa.TabIndex = 0;
-			this.rbViewHexa.Text = "Affichage Décimal";
-			this.rbViewHexa.UseVisualStyleBackColor = true;
+			this.rbViewDecimal.AutoSize = true;
+			this.rbViewDecimal.Location = new System.Drawing.Point(18, 6);
+			this.rbViewDecimal.Name = "rbViewDecimal";
+			this.rbViewDecimal.Size = new System.Drawing.Size(111, 17);
+			this.rbViewDecimal.TabIndex = 0;
+			this.rbViewDecimal.Text = "Affichage Décimal";
+			this.rbViewDecimal.UseVisualStyleBackColor = true;
 			// 
 			// panSPort2
 			// 
@@ -455,7 +455,7 @@ namespace EspionRS232
 		private System.Windows.Forms.Button btnClose;
 		private System.Windows.Forms.Button btnClear;
 		private System.Windows.Forms.RadioButton rbViewText;
-		private System.Windows.Forms.RadioButton rbViewHexa;
+		private System.Windows.Forms.RadioButton rbViewDecimal;
 		private System.Windows.Forms.Panel panSPort2;
 		private System.Windows.Forms.ComboBox cbSPort2Name;
 		private System.Windows.Forms.TextBox txtSPort2Name;

@@ -239,7 +239,7 @@ namespace EspionRS232
 					}
 				}
 			}
-			else if (rbViewHexa.Checked)
+			else if (rbViewDecimal.Checked)
 			{
 				for (i = 0; i < ReceivedData.Length; i++)
 				{
@@ -318,7 +318,7 @@ namespace EspionRS232
 					}
 				}
 			}
-			else if (rbViewHexa.Checked)
+			else if (rbViewDecimal.Checked)
 			{
 				for (i = 0; i < ReceivedData.Length; i++)
 				{

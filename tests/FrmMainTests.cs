@@ -182,7 +182,7 @@ public class FrmMainTests : IDisposable
 	[Fact]
 	public void DecimalSpyShowsEveryCharacterAsItsCode()
 	{
-		Get<RadioButton>("rbViewHexa").Checked = true;
+		Get<RadioButton>("rbViewDecimal").Checked = true;
 		OpenPorts();
 		Send(leftDevice, "serialPort1", "A1 \u00e9");
 		Send(rightDevice, "serialPort2", "~");
@@ -197,7 +197,7 @@ public class FrmMainTests : IDisposable
 		Send(leftDevice, "serialPort1", "ABCDEF");
 		Assert.Equal(new[] { "Port Gauche --> Port Droite : ABCD" }, Lines());
 
-		Get<RadioButton>("rbViewHexa").Checked = true;
+		Get<RadioButton>("rbViewDecimal").Checked = true;
 		Send(rightDevice, "serialPort2", "AB");
 		Assert.Equal(new[]
 		{
